@@ -26,6 +26,7 @@ namespace WS10MS02A
         private int timeTick = 1;
         private int timeTick2 = 1;
         private bool[] devList = new bool[10];
+        private delegate void Display(byte[] Buffer);
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label label1;
