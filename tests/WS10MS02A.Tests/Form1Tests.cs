@@ -70,7 +70,7 @@ namespace WS10MS02A.Tests
         [Fact]
         public void Link_RefusesAnAddressWithNoDotNoDeviceOrOneLinkedInAnotherRow()
         {
-            Start(1, 10);
+            Device fan = Start(1, 10);
             Link(form, 0, "127.0.0.2");
             foreach (string address in new[] { "localhost", "127.0.0.9", "127.0.0.2" })
             {
@@ -78,6 +78,9 @@ namespace WS10MS02A.Tests
                 Assert.Equal("CANT CONCT", Find(form, "devNam6").Text);
                 Assert.False(IsLinked(form, 6));
             }
+            Click(form, "buttUnl0");
+            Assert.True(Pump(() => !fan.Linked));
+            Assert.False(Pump(() => fan.Linked, 500));
         }
 
         [Fact]
@@ -86,25 +89,44 @@ namespace WS10MS02A.Tests
             Device fan = Start(1, 10);
             Link(form, 7, "127.0.0.2");
             Number(form, "numPwm7", 40);
+            Number(form, "numInc7", 10);
+            Number(form, "numDec7", 30);
             Click(form, "buttSet7");
             Shows(form, 7, "F 40%", "1200 RPM", "480 mA");
-            Number(form, "numInc7", 10);
             Click(form, "buttInc7");
             Shows(form, 7, "F 50%", "1500 RPM", "600 mA");
-            Number(form, "numInc7", 70);
-            Click(form, "buttInc7");
-            Shows(form, 7, "F 100%", "3000 RPM", "1200 mA");
-            Number(form, "numDec7", 30);
             Click(form, "buttDec7");
-            Shows(form, 7, "F 70%", "2100 RPM", "840 mA");
-            Number(form, "numDec7", 100);
-            Click(form, "buttDec7");
-            Shows(form, 7, "F 0%", "0 RPM", "0 mA");
-            Click(form, "buttSet7");
-            Shows(form, 7, "F 40%", "1200 RPM", "480 mA");
+            Shows(form, 7, "F 20%", "600 RPM", "240 mA");
             Click(form, "buttStp7");
             Shows(form, 7, "F 0%", "0 RPM", "0 mA");
-            Assert.Equal(new byte[] { 0, 0, 0 }, fan.Duty);
+            Assert.Equal(0, fan.Duty[0]);
+        }
+
+        [Fact]
+        public void Fan_IncreaseStopsAt100AndDecreaseAt0()
+        {
+            Start(1, 10);
+            Link(form, 4, "127.0.0.2");
+            Number(form, "numPwm4", 40);
+            Number(form, "numInc4", 70);
+            Number(form, "numDec4", 100);
+            Click(form, "buttSet4");
+            Shows(form, 4, "F 40%", "1200 RPM", "480 mA");
+            Click(form, "buttInc4");
+            Shows(form, 4, "F 100%", "3000 RPM", "1200 mA");
+            Click(form, "buttDec4");
+            Shows(form, 4, "F 0%", "0 RPM", "0 mA");
+            Click(form, "buttUnl4");
+            Assert.False(IsLinked(form, 4));
+
+            Link(form, 4, "127.0.0.2");
+            Number(form, "numPwm4", 20);
+            Click(form, "buttSet4");
+            Shows(form, 4, "F 20%", "600 RPM", "240 mA");
+            Click(form, "buttDec4");
+            Shows(form, 4, "F 0%", "0 RPM", "0 mA");
+            Click(form, "buttUnl4");
+            Assert.False(IsLinked(form, 4));
         }
 
         [Fact]
@@ -203,7 +225,8 @@ namespace WS10MS02A.Tests
             Assert.Equal(new[] { "127.0.0.2,127.0.0.3,*,*,*,*,*,*,*,*", "Device,Command,Duty,AtTime",
                 "0,Set,40,0", "1,Set,10,0", "1,Inc,20,0", "1,Dec,30,0" }, File.ReadAllLines(file));
             Click(form, "button1");
-            Pump(() => false, 1500);
+            Shows(form, 0, "F 0%", "0 RPM", "0 mA");
+            Shows(form, 1, "R 0%", "G 0%", "B 0%");
             Click(form, "button2");
             Assert.True(Pump(() => !fan.Linked && !rgb.Linked));
 
