@@ -41,7 +41,7 @@ namespace WS10MS02A.Tests
         public void Start_OpensTenRowsReadyToLink()
         {
             for (int row = 0; row < 10; row++)
-                Assert.False(IsLinked(form, row));
+                Assert.Equal("unlinked", State(form, row));
             Assert.True(Field<System.Windows.Forms.Timer>(form, "timer1").Enabled);
         }
 
@@ -55,7 +55,7 @@ namespace WS10MS02A.Tests
             Link(form, 5, "127.0.0.3");
             Link(form, 9, "127.0.0.4");
 
-            Assert.True(IsLinked(form, 0));
+            Assert.Equal("linked", State(form, 0));
             Assert.Equal("FAN 1", Find(form, "devNam0").Text);
             Assert.Equal(Color.Lime, Find(form, "devAdr0").BackColor);
             Assert.True(Find(form, "buttStp0").Enabled);
@@ -76,7 +76,7 @@ namespace WS10MS02A.Tests
             {
                 Link(form, 6, address);
                 Assert.Equal("CANT CONCT", Find(form, "devNam6").Text);
-                Assert.False(IsLinked(form, 6));
+                Assert.Equal("unlinked", State(form, 6));
             }
             Click(form, "buttUnl0");
             Assert.True(Pump(() => !fan.Linked));
@@ -117,7 +117,7 @@ namespace WS10MS02A.Tests
             Click(form, "buttDec4");
             Shows(form, 4, "F 0%", "0 RPM", "0 mA");
             Click(form, "buttUnl4");
-            Assert.False(IsLinked(form, 4));
+            Assert.Equal("unlinked", State(form, 4));
 
             Link(form, 4, "127.0.0.2");
             Number(form, "numPwm4", 20);
@@ -126,13 +126,13 @@ namespace WS10MS02A.Tests
             Click(form, "buttDec4");
             Shows(form, 4, "F 0%", "0 RPM", "0 mA");
             Click(form, "buttUnl4");
-            Assert.False(IsLinked(form, 4));
+            Assert.Equal("unlinked", State(form, 4));
         }
 
         [Fact]
         public void Rgb_SetIncreaseAndDecreaseSetRedGreenAndBlue()
         {
-            Device rgb = Start(2, 5);
+            Device rgb = Start(2, 10);
             Link(form, 2, "127.0.0.2");
             Number(form, "numPwm2", 10);
             Number(form, "numInc2", 20);
@@ -155,13 +155,13 @@ namespace WS10MS02A.Tests
             Click(form, "buttSet3");
             Shows(form, 3, "F 10%", "300 RPM", "120 mA");
             Click(form, "buttUnl3");
-            Assert.True(IsLinked(form, 3));
+            Assert.Equal("linked", State(form, 3));
             Assert.True(fan.Linked);
 
             Click(form, "buttStp3");
             Shows(form, 3, "F 0%", "0 RPM", "0 mA");
             Click(form, "buttUnl3");
-            Assert.False(IsLinked(form, 3));
+            Assert.Equal("unlinked", State(form, 3));
             Assert.Equal(Color.White, Find(form, "devAdr3").BackColor);
             Assert.True(Pump(() => !fan.Linked));
         }
@@ -172,8 +172,8 @@ namespace WS10MS02A.Tests
             Device fan = Start(1, 10);
             Field<System.Windows.Forms.Timer>(form, "tmWatch8").Interval = 500;
             Link(form, 8, "127.0.0.2");
-            Assert.True(IsLinked(form, 8));
-            Assert.True(Pump(() => !IsLinked(form, 8) && !fan.Linked));
+            Assert.Equal("linked", State(form, 8));
+            Assert.True(Pump(() => State(form, 8) == "unlinked" && !fan.Linked));
         }
 
         [Fact]
@@ -190,13 +190,15 @@ namespace WS10MS02A.Tests
             Shows(form, 1, "F 40%", "1200 RPM", "480 mA");
             Shows(form, 4, "R 60%", "G 0%", "B 0%");
             Click(form, "button2");
-            Assert.True(IsLinked(form, 1) && IsLinked(form, 4));
+            Assert.Equal("linked", State(form, 1));
+            Assert.Equal("linked", State(form, 4));
 
             Click(form, "button1");
             Shows(form, 1, "F 0%", "0 RPM", "0 mA");
             Shows(form, 4, "R 0%", "G 0%", "B 0%");
             Click(form, "button2");
-            Assert.False(IsLinked(form, 1) || IsLinked(form, 4));
+            Assert.Equal("unlinked", State(form, 1));
+            Assert.Equal("unlinked", State(form, 4));
             Assert.True(Pump(() => !fan.Linked && !rgb.Linked));
         }
 
@@ -236,7 +238,8 @@ namespace WS10MS02A.Tests
             Assert.Equal("127.0.0.3", Find(fresh, "devAdr1").Text);
             Assert.Equal(30, ((NumericUpDown)Find(fresh, "numDec1")).Value);
             Click(fresh, "button8");
-            Assert.True(IsLinked(fresh, 0) && IsLinked(fresh, 1));
+            Assert.Equal("linked", State(fresh, 0));
+            Assert.Equal("linked", State(fresh, 1));
             Click(fresh, "button7");
             Shows(fresh, 0, "F 40%", "1200 RPM", "480 mA");
             Shows(fresh, 1, "R 10%", "G 20%", "B 30%");
@@ -286,9 +289,10 @@ namespace WS10MS02A.Tests
             Click(f, "buttLnk" + row);
         }
 
-        private static bool IsLinked(Form1 f, int row)
+        private static string State(Form1 f, int row)
         {
-            return !Find(f, "buttLnk" + row).Enabled && Find(f, "buttUnl" + row).Enabled;
+            bool link = Find(f, "buttLnk" + row).Enabled, unlink = Find(f, "buttUnl" + row).Enabled;
+            return link && !unlink ? "unlinked" : !link && unlink ? "linked" : "mixed";
         }
 
         private static void Shows(Form1 f, int row, params string[] texts)
