@@ -45,7 +45,6 @@ namespace Stubs
         }
         private void Serve()
         {
-            byte[] message = new byte[4];
             try
             {
                 while (true)
@@ -53,13 +52,7 @@ namespace Stubs
                     using (client = listener.AcceptSocket())
                     {
                         Linked = true;
-                        while (Read(message))
-                        {
-                            Console.WriteLine("{0} {1} {2} {3}", message[0], message[1], message[2], message[3]);
-                            byte[] answer = Answer(message[0], message[1]);
-                            if (answer != null)
-                                client.Send(answer);
-                        }
+                        Talk();
                         Linked = false;
                     }
                 }
@@ -70,7 +63,23 @@ namespace Stubs
             catch (ObjectDisposedException)
             {
             }
-            Linked = false;
+        }
+        private void Talk()
+        {
+            byte[] message = new byte[4];
+            try
+            {
+                while (Read(message))
+                {
+                    Console.WriteLine("{0} {1} {2} {3}", message[0], message[1], message[2], message[3]);
+                    byte[] answer = Answer(message[0], message[1]);
+                    if (answer != null)
+                        client.Send(answer);
+                }
+            }
+            catch (SocketException)
+            {
+            }
         }
         private bool Read(byte[] message)
         {
