@@ -381,6 +381,7 @@ namespace WS10MS02A
                     Server[devNum].Shutdown(SocketShutdown.Both);
                     Server[devNum].Close();
                     devLink[devNum] = false;
+                    Type[devNum] = 0;
                     switch (devNum)
                     {
                         case 0:

@@ -81,6 +81,9 @@ namespace WS10MS02A.Tests
             Click(form, "buttUnl0");
             Assert.True(Pump(() => !fan.Linked));
             Assert.False(Pump(() => fan.Linked, 500));
+            Link(form, 0, "localhost");
+            Assert.Equal("CANT CONCT", Find(form, "devNam0").Text);
+            Assert.Equal("unlinked", State(form, 0));
         }
 
         [Fact]
