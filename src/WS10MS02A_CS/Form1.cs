@@ -18,7 +18,7 @@ namespace WS10MS02A
         private bool[] devLink = new bool[10];
         private volatile bool[] cmdIssu = new bool[10];
         private volatile bool[] devBusy = new bool[10];
-        private byte dlyCmd;
+        private bool[] dlyCmd = new bool[10];
         private byte[] minDuty = { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
         private byte[,] Command = new byte[10, 4];
         private IPEndPoint[] Host = new IPEndPoint[10];
@@ -246,7 +246,11 @@ namespace WS10MS02A
         private int device_Link(int devNum, string hostAdr)
         {
             byte[] readHeader = new byte[6];
-            Host[devNum] = new IPEndPoint(IPAddress.Parse(hostAdr), 8087);
+            if (IPAddress.TryParse(hostAdr, out IPAddress hostIp) == false)
+            {
+                return (0);
+            }
+            Host[devNum] = new IPEndPoint(hostIp, 8087);
             Server[devNum] = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             for (int i = 0; i < 10; i++)
             {
@@ -378,7 +382,10 @@ namespace WS10MS02A
             {
                 if ((devDuty1[devNum] < minDuty[devNum]) && (devDuty2[devNum] < minDuty[devNum]) && (devDuty3[devNum] < minDuty[devNum]))
                 {
-                    Server[devNum].Shutdown(SocketShutdown.Both);
+                    if (Server[devNum].Connected == true)
+                    {
+                        Server[devNum].Shutdown(SocketShutdown.Both);
+                    }
                     Server[devNum].Close();
                     devLink[devNum] = false;
                     Type[devNum] = 0;

@@ -72,7 +72,7 @@ namespace WS10MS02A.Tests
         {
             Device fan = Start(1, 10);
             Link(form, 0, "127.0.0.2");
-            foreach (string address in new[] { "localhost", "127.0.0.9", "127.0.0.2" })
+            foreach (string address in new[] { "localhost", "127.0.0.2.5", "127.0.0.9", "127.0.0.2" })
             {
                 Link(form, 6, address);
                 Assert.Equal("CANT CONCT", Find(form, "devNam6").Text);
@@ -167,6 +167,14 @@ namespace WS10MS02A.Tests
             Assert.Equal("unlinked", State(form, 3));
             Assert.Equal(Color.White, Find(form, "devAdr3").BackColor);
             Assert.True(Pump(() => !fan.Linked));
+
+            Link(form, 3, "127.0.0.2");
+            Click(form, "buttSet3");
+            Shows(form, 3, "F 10%", "300 RPM", "120 mA");
+            fan.Stop();
+            Pump(() => false, 2500);
+            Click(form, "buttStp3");
+            Assert.True(Pump(() => { Click(form, "buttUnl3"); return State(form, 3) == "unlinked"; }));
         }
 
         [Fact]
@@ -211,9 +219,13 @@ namespace WS10MS02A.Tests
             string file = Path.Combine(Path.GetTempPath(), "WS10MS02A-" + Guid.NewGuid() + ".csv");
             Device fan = Start(1, 10);
             Device rgb = Start(2, 10);
+            Device rgb2 = Start(2, 10);
             Link(form, 0, "127.0.0.2");
             Link(form, 1, "127.0.0.3");
+            Link(form, 9, "127.0.0.4");
             Number(form, "numPwm0", 40);
+            Number(form, "numPwm9", 15);
+            Click(form, "buttSet9");
             Number(form, "numPwm1", 10);
             Number(form, "numInc1", 20);
             Number(form, "numDec1", 30);
@@ -227,13 +239,14 @@ namespace WS10MS02A.Tests
             Choose(form, "button4", file);
             Assert.Equal(file, Find(form, "textBox2").Text);
             Click(form, "button6");
-            Assert.Equal(new[] { "127.0.0.2,127.0.0.3,*,*,*,*,*,*,*,*", "Device,Command,Duty,AtTime",
-                "0,Set,40,0", "1,Set,10,0", "1,Inc,20,0", "1,Dec,30,0" }, File.ReadAllLines(file));
+            Assert.Equal(new[] { "127.0.0.2,127.0.0.3,*,*,*,*,*,*,*,127.0.0.4", "Device,Command,Duty,AtTime",
+                "0,Set,40,0", "1,Set,10,0", "1,Inc,20,0", "1,Dec,30,0", "9,Set,15,0", "9,Inc,0,0", "9,Dec,0,0" },
+                File.ReadAllLines(file));
             Click(form, "button1");
             Shows(form, 0, "F 0%", "0 RPM", "0 mA");
             Shows(form, 1, "R 0%", "G 0%", "B 0%");
             Click(form, "button2");
-            Assert.True(Pump(() => !fan.Linked && !rgb.Linked));
+            Assert.True(Pump(() => !fan.Linked && !rgb.Linked && !rgb2.Linked));
 
             Form1 fresh = Open();
             Choose(fresh, "button3", file);
@@ -247,6 +260,22 @@ namespace WS10MS02A.Tests
             Shows(fresh, 0, "F 40%", "1200 RPM", "480 mA");
             Shows(fresh, 1, "R 10%", "G 20%", "B 30%");
             Assert.Equal(new byte[] { 10, 20, 30 }, rgb.Duty);
+            Shows(fresh, 9, "R 15%", "G 0%", "B 0%");
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void Read_EndsAtTheEndOfATruncatedOrEmptyFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "WS10MS02A-" + Guid.NewGuid() + ".csv");
+            File.WriteAllText(file, "127.0.0.2,*,*,*,*,*,*,*,*,*\r\nDevice,Command,Duty,AtTime\r\n0,Inc,5,0\r\n0,De");
+            Choose(form, "button3", file);
+            Click(form, "button5");
+            Assert.Equal("127.0.0.2", Find(form, "devAdr0").Text);
+            Assert.Equal(5, ((NumericUpDown)Find(form, "numInc0")).Value);
+            File.WriteAllText(file, "");
+            Click(form, "button5");
+            Assert.True(Find(form, "button8").Enabled);
             File.Delete(file);
         }
 

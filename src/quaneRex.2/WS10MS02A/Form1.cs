@@ -114,6 +114,7 @@ namespace WS10MS02A
 						}
 						catch (System.Net.Sockets.SocketException)
 						{
+							devBusy[timeTick] = false;
 						}
 					}
 				}
@@ -247,7 +248,7 @@ namespace WS10MS02A
 		/********Read the txt file********************************************/
 		private void button5_Click(object sender, EventArgs e)
 		{
-			char				chr;
+			char				chr = '\0';
 			char[]				chra = new char[20];
 			int					kk;
 			int					jj;
@@ -310,10 +311,11 @@ namespace WS10MS02A
 						break;
 					}
 				}
-				while (kk != 9 && chr != ',')
+				while (kk != 9 && chr != ',' && sr.Peek() > -1)
 					chr = (char)sr.Read();
 			}
-			sr.ReadLine();
+			if (chr != '\n')
+				sr.ReadLine();
 			sr.ReadLine();
 
 			while (sr.Peek() > -1)
@@ -325,7 +327,7 @@ namespace WS10MS02A
 					sr.Read();
 					chr = (char)sr.Read();
 					char chrb = chr;
-					while (chr != ',')
+					while (chr != ',' && sr.Peek() > -1)
 						chr = (char)sr.Read();
 					jj = 0;
 					chr = (char)sr.Read();
@@ -589,7 +591,7 @@ namespace WS10MS02A
 					device_Set(0, Convert.ToByte(numPwm0.Value));
 					if (Type[kk] == 2)
 					{
-						dlyCmd = 0;
+						dlyCmd[0] = true;
 						timer2.Start();
 					}
 					break;
@@ -597,7 +599,7 @@ namespace WS10MS02A
 					device_Set(1, Convert.ToByte(numPwm1.Value));
 					if (Type[kk] == 2)
 					{
-						dlyCmd = 1;
+						dlyCmd[1] = true;
 						timer2.Start();
 					}
 					break;
@@ -605,7 +607,7 @@ namespace WS10MS02A
 					device_Set(2, Convert.ToByte(numPwm2.Value));
 					if (Type[kk] == 2)
 					{
-						dlyCmd = 2;
+						dlyCmd[2] = true;
 						timer2.Start();
 					}
 					break;
@@ -613,7 +615,7 @@ namespace WS10MS02A
 					device_Set(3, Convert.ToByte(numPwm3.Value));
 					if (Type[kk] == 2)
 					{
-						dlyCmd = 3;
+						dlyCmd[3] = true;
 						timer2.Start();
 					}
 					break;
@@ -621,7 +623,7 @@ namespace WS10MS02A
 					device_Set(4, Convert.ToByte(numPwm4.Value));
 					if (Type[kk] == 2)
 					{
-						dlyCmd = 4;
+						dlyCmd[4] = true;
 						timer2.Start();
 					}
 					break;
@@ -629,7 +631,7 @@ namespace WS10MS02A
 					device_Set(5, Convert.ToByte(numPwm5.Value));
 					if (Type[kk] == 2)
 					{
-						dlyCmd = 5;
+						dlyCmd[5] = true;
 						timer2.Start();
 					}
 					break;
@@ -637,7 +639,7 @@ namespace WS10MS02A
 					device_Set(6, Convert.ToByte(numPwm6.Value));
 					if (Type[kk] == 2)
 					{
-						dlyCmd = 6;
+						dlyCmd[6] = true;
 						timer2.Start();
 					}
 					break;
@@ -645,7 +647,7 @@ namespace WS10MS02A
 					device_Set(7, Convert.ToByte(numPwm7.Value));
 					if (Type[kk] == 2)
 					{
-						dlyCmd = 7;
+						dlyCmd[7] = true;
 						timer2.Start();
 					}
 					break;
@@ -653,7 +655,7 @@ namespace WS10MS02A
 					device_Set(8, Convert.ToByte(numPwm8.Value));
 					if (Type[kk] == 2)
 					{
-						dlyCmd = 8;
+						dlyCmd[8] = true;
 						timer2.Start();
 					}
 					break;
@@ -661,7 +663,7 @@ namespace WS10MS02A
 					device_Set(9, Convert.ToByte(numPwm9.Value));
 					if (Type[kk] == 2)
 					{
-						dlyCmd = 9;
+						dlyCmd[9] = true;
 						timer2.Start();
 					}
 					break;
@@ -721,79 +723,90 @@ namespace WS10MS02A
 		{
 			if (timeTick2 == 1)
 			{
-				switch (dlyCmd)
+				for (int kk = 0; kk < 10; kk++)
 				{
-				case 0:
-					device_Inc(0, Convert.ToByte(numInc0.Value));
-					break;
-				case 1:
-					device_Inc(1, Convert.ToByte(numInc1.Value));
-					break;
-				case 2:
-					device_Inc(2, Convert.ToByte(numInc2.Value));
-					break;
-				case 3:
-					device_Inc(3, Convert.ToByte(numInc3.Value));
-					break;
-				case 4:
-					device_Inc(4, Convert.ToByte(numInc4.Value));
-					break;
-				case 5:
-					device_Inc(5, Convert.ToByte(numInc5.Value));
-					break;
-				case 6:
-					device_Inc(6, Convert.ToByte(numInc6.Value));
-					break;
-				case 7:
-					device_Inc(7, Convert.ToByte(numInc7.Value));
-					break;
-				case 8:
-					device_Inc(8, Convert.ToByte(numInc8.Value));
-					break;
-				case 9:
-					device_Inc(9, Convert.ToByte(numInc9.Value));
-					break;
-				default:
-					break;
+					if(!dlyCmd[kk])
+						continue;
+					switch (kk)
+					{
+					case 0:
+						device_Inc(0, Convert.ToByte(numInc0.Value));
+						break;
+					case 1:
+						device_Inc(1, Convert.ToByte(numInc1.Value));
+						break;
+					case 2:
+						device_Inc(2, Convert.ToByte(numInc2.Value));
+						break;
+					case 3:
+						device_Inc(3, Convert.ToByte(numInc3.Value));
+						break;
+					case 4:
+						device_Inc(4, Convert.ToByte(numInc4.Value));
+						break;
+					case 5:
+						device_Inc(5, Convert.ToByte(numInc5.Value));
+						break;
+					case 6:
+						device_Inc(6, Convert.ToByte(numInc6.Value));
+						break;
+					case 7:
+						device_Inc(7, Convert.ToByte(numInc7.Value));
+						break;
+					case 8:
+						device_Inc(8, Convert.ToByte(numInc8.Value));
+						break;
+					case 9:
+						device_Inc(9, Convert.ToByte(numInc9.Value));
+						break;
+					default:
+						break;
+					}
 				}
 				timeTick2 = 2;
 			}
 			else
 			{
-				switch (dlyCmd)
+				for (int kk = 0; kk < 10; kk++)
 				{
-				case 0:
-					device_Dec(0, Convert.ToByte(numDec0.Value));
-					break;
-				case 1:
-					device_Dec(1, Convert.ToByte(numDec1.Value));
-					break;
-				case 2:
-					device_Dec(2, Convert.ToByte(numDec2.Value));
-					break;
-				case 3:
-					device_Dec(3, Convert.ToByte(numDec3.Value));
-					break;
-				case 4:
-					device_Dec(4, Convert.ToByte(numDec4.Value));
-					break;
-				case 5:
-					device_Dec(5, Convert.ToByte(numDec5.Value));
-					break;
-				case 6:
-					device_Dec(6, Convert.ToByte(numDec6.Value));
-					break;
-				case 7:
-					device_Dec(7, Convert.ToByte(numDec7.Value));
-					break;
-				case 8:
-					device_Dec(8, Convert.ToByte(numDec8.Value));
-					break;
-				case 9:
-					device_Dec(9, Convert.ToByte(numDec9.Value));
-					break;
-				default:
-					break;
+					if(!dlyCmd[kk])
+						continue;
+					switch (kk)
+					{
+					case 0:
+						device_Dec(0, Convert.ToByte(numDec0.Value));
+						break;
+					case 1:
+						device_Dec(1, Convert.ToByte(numDec1.Value));
+						break;
+					case 2:
+						device_Dec(2, Convert.ToByte(numDec2.Value));
+						break;
+					case 3:
+						device_Dec(3, Convert.ToByte(numDec3.Value));
+						break;
+					case 4:
+						device_Dec(4, Convert.ToByte(numDec4.Value));
+						break;
+					case 5:
+						device_Dec(5, Convert.ToByte(numDec5.Value));
+						break;
+					case 6:
+						device_Dec(6, Convert.ToByte(numDec6.Value));
+						break;
+					case 7:
+						device_Dec(7, Convert.ToByte(numDec7.Value));
+						break;
+					case 8:
+						device_Dec(8, Convert.ToByte(numDec8.Value));
+						break;
+					case 9:
+						device_Dec(9, Convert.ToByte(numDec9.Value));
+						break;
+					default:
+						break;
+					}
+					dlyCmd[kk] = false;
 				}
 				timeTick2 = 1;
 				timer2.Stop();
