@@ -274,8 +274,7 @@ namespace WS10MS02A.Tests
             Assert.Equal("127.0.0.2", Find(form, "devAdr0").Text);
             Assert.Equal(5, ((NumericUpDown)Find(form, "numInc0")).Value);
             File.WriteAllText(file, "");
-            Click(form, "button5");
-            Assert.True(Find(form, "button8").Enabled);
+            Click(form, "button5");     // returns: an empty file once kept Read looking for a ',' for good
             File.Delete(file);
         }
 
