@@ -323,7 +323,7 @@ namespace WS10MS02A
 				chr = (char)sr.Read();
 				if(chr >= '0' && chr <= '9')
 				{
-					kk = Convert.ToInt32((char)(chr - '0'));
+					kk = chr - '0';
 					sr.Read();
 					chr = (char)sr.Read();
 					char chrb = chr;
@@ -342,13 +342,13 @@ namespace WS10MS02A
 						switch (chrb)
 						{
 						case 'I':
-							numInc0.Value = (decimal)jj;
+							numInc0.Value = jj;
 							break;
 						case 'D':
-							numDec0.Value = (decimal)jj;
+							numDec0.Value = jj;
 							break;
 						case 'S':
-							numPwm0.Value = (decimal)jj;
+							numPwm0.Value = jj;
 							break;
 						default:
 							break;
@@ -358,13 +358,13 @@ namespace WS10MS02A
 						switch (chrb)
 						{
 						case 'I':
-							numInc1.Value = (decimal)jj;
+							numInc1.Value = jj;
 							break;
 						case 'D':
-							numDec1.Value = (decimal)jj;
+							numDec1.Value = jj;
 							break;
 						case 'S':
-							numPwm1.Value = (decimal)jj;
+							numPwm1.Value = jj;
 							break;
 						default:
 							break;
@@ -374,13 +374,13 @@ namespace WS10MS02A
 						switch (chrb)
 						{
 						case 'I':
-							numInc2.Value = (decimal)jj;
+							numInc2.Value = jj;
 							break;
 						case 'D':
-							numDec2.Value = (decimal)jj;
+							numDec2.Value = jj;
 							break;
 						case 'S':
-							numPwm2.Value = (decimal)jj;
+							numPwm2.Value = jj;
 							break;
 						default:
 							break;
@@ -390,13 +390,13 @@ namespace WS10MS02A
 						switch (chrb)
 						{
 						case 'I':
-							numInc3.Value = (decimal)jj;
+							numInc3.Value = jj;
 							break;
 						case 'D':
-							numDec3.Value = (decimal)jj;
+							numDec3.Value = jj;
 							break;
 						case 'S':
-							numPwm3.Value = (decimal)jj;
+							numPwm3.Value = jj;
 							break;
 						default:
 							break;
@@ -406,13 +406,13 @@ namespace WS10MS02A
 						switch (chrb)
 						{
 						case 'I':
-							numInc4.Value = (decimal)jj;
+							numInc4.Value = jj;
 							break;
 						case 'D':
-							numDec4.Value = (decimal)jj;
+							numDec4.Value = jj;
 							break;
 						case 'S':
-							numPwm4.Value = (decimal)jj;
+							numPwm4.Value = jj;
 							break;
 						default:
 							break;
@@ -422,13 +422,13 @@ namespace WS10MS02A
 						switch (chrb)
 						{
 						case 'I':
-							numInc5.Value = (decimal)jj;
+							numInc5.Value = jj;
 							break;
 						case 'D':
-							numDec5.Value = (decimal)jj;
+							numDec5.Value = jj;
 							break;
 						case 'S':
-							numPwm5.Value = (decimal)jj;
+							numPwm5.Value = jj;
 							break;
 						default:
 							break;
@@ -438,13 +438,13 @@ namespace WS10MS02A
 						switch (chrb)
 						{
 						case 'I':
-							numInc6.Value = (decimal)jj;
+							numInc6.Value = jj;
 							break;
 						case 'D':
-							numDec6.Value = (decimal)jj;
+							numDec6.Value = jj;
 							break;
 						case 'S':
-							numPwm6.Value = (decimal)jj;
+							numPwm6.Value = jj;
 							break;
 						default:
 							break;
@@ -454,13 +454,13 @@ namespace WS10MS02A
 						switch (chrb)
 						{
 						case 'I':
-							numInc7.Value = (decimal)jj;
+							numInc7.Value = jj;
 							break;
 						case 'D':
-							numDec7.Value = (decimal)jj;
+							numDec7.Value = jj;
 							break;
 						case 'S':
-							numPwm7.Value = (decimal)jj;
+							numPwm7.Value = jj;
 							break;
 						default:
 							break;
@@ -470,13 +470,13 @@ namespace WS10MS02A
 						switch (chrb)
 						{
 						case 'I':
-							numInc8.Value = (decimal)jj;
+							numInc8.Value = jj;
 							break;
 						case 'D':
-							numDec8.Value = (decimal)jj;
+							numDec8.Value = jj;
 							break;
 						case 'S':
-							numPwm8.Value = (decimal)jj;
+							numPwm8.Value = jj;
 							break;
 						default:
 							break;
@@ -486,13 +486,13 @@ namespace WS10MS02A
 						switch (chrb)
 						{
 						case 'I':
-							numInc9.Value = (decimal)jj;
+							numInc9.Value = jj;
 							break;
 						case 'D':
-							numDec9.Value = (decimal)jj;
+							numDec9.Value = jj;
 							break;
 						case 'S':
-							numPwm9.Value = (decimal)jj;
+							numPwm9.Value = jj;
 							break;
 						default:
 							break;
