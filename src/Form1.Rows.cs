@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-
-using System.IO.Ports;
 using System.Net.Sockets;
-
 
 namespace WS10MS02A
 {
