@@ -653,9 +653,9 @@ namespace WS10MS02A
         {
             if (Type[0] == 2)    // RGBIDLE
             {
-                devPwm0.Text = string.Format("R {0}", Convert.ToString(Buffer[0]) + "%");
-                devRpm0.Text = string.Format("G {0}", Convert.ToString(Buffer[1]) + "%");
-                devPam0.Text = string.Format("B {0}", Convert.ToString(Buffer[2]) + "%");
+                devPwm0.Text = string.Format("R {0}%", Buffer[0]);
+                devRpm0.Text = string.Format("G {0}%", Buffer[1]);
+                devPam0.Text = string.Format("B {0}%", Buffer[2]);
                 devPwmi[0] = Buffer[0];
                 devRpmi[0] = Buffer[1];
                 devPami[0] = Buffer[2];
@@ -665,20 +665,20 @@ namespace WS10MS02A
                 devPwmi[0] = Buffer[0];
                 if (devPwmi[0] < 128) // 0 ~ 127
                 {
-                    devPwm0.Text = string.Format("F {0}", Convert.ToString(devPwmi[0]) + "%");
+                    devPwm0.Text = string.Format("F {0}%", devPwmi[0]);
                 }
                 else                  //128 ~ 255
                 {
-                    devPwm0.Text = string.Format("R {0}", Convert.ToString(devPwmi[0] - 128) + "%");
+                    devPwm0.Text = string.Format("R {0}%", devPwmi[0] - 128);
                 }
 
                 if ((Type[0] == 1) || (Type[0] == 4))  // MDLW800
                 {
                     devRpmi[0] = (Buffer[1] << 8) + Buffer[2];
-                    devRpm0.Text = string.Format("{0}", Convert.ToString(devRpmi[0]) + " RPM");
+                    devRpm0.Text = string.Format("{0} RPM", devRpmi[0]);
                 }
                 devPami[0] = (Buffer[3] << 8) + Buffer[4];
-                devPam0.Text = string.Format("{0}", Convert.ToString(devPami[0]) + " mA");
+                devPam0.Text = string.Format("{0} mA", devPami[0]);
             }
             devBusy[0] = false;
         }
@@ -704,9 +704,9 @@ namespace WS10MS02A
         {
             if (Type[1] == 2)    // RGBIDLE
             {
-                devPwm1.Text = string.Format("R {0}", Convert.ToString(Buffer[0]) + "%");
-                devRpm1.Text = string.Format("G {0}", Convert.ToString(Buffer[1]) + "%");
-                devPam1.Text = string.Format("B {0}", Convert.ToString(Buffer[2]) + "%");
+                devPwm1.Text = string.Format("R {0}%", Buffer[0]);
+                devRpm1.Text = string.Format("G {0}%", Buffer[1]);
+                devPam1.Text = string.Format("B {0}%", Buffer[2]);
                 devPwmi[1] = Buffer[0];
                 devRpmi[1] = Buffer[1];
                 devPami[1] = Buffer[2];
@@ -716,20 +716,20 @@ namespace WS10MS02A
                 devPwmi[1] = Buffer[0];
                 if (devPwmi[1] < 128) // 0 ~ 127
                 {
-                    devPwm1.Text = string.Format("F {0}", Convert.ToString(devPwmi[1]) + "%");
+                    devPwm1.Text = string.Format("F {0}%", devPwmi[1]);
                 }
                 else                  //128 ~ 255
                 {
-                    devPwm1.Text = string.Format("R {0}", Convert.ToString(devPwmi[1] - 128) + "%");
+                    devPwm1.Text = string.Format("R {0}%", devPwmi[1] - 128);
                 }
 
                 if ((Type[1] == 1) || (Type[1] == 4))  // MDLW800
                 {
                     devRpmi[1] = (Buffer[1] << 8) + Buffer[2];
-                    devRpm1.Text = string.Format("{0}", Convert.ToString(devRpmi[1]) + " RPM");
+                    devRpm1.Text = string.Format("{0} RPM", devRpmi[1]);
                 }
                 devPami[1] = (Buffer[3] << 8) + Buffer[4];
-                devPam1.Text = string.Format("{0}", Convert.ToString(devPami[1]) + " mA");
+                devPam1.Text = string.Format("{0} mA", devPami[1]);
             }
             devBusy[1] = false;
         }
@@ -755,9 +755,9 @@ namespace WS10MS02A
         {
             if (Type[2] == 2)    // RGBIDLE
             {
-                devPwm2.Text = string.Format("R {0}", Convert.ToString(Buffer[0]) + "%");
-                devRpm2.Text = string.Format("G {0}", Convert.ToString(Buffer[1]) + "%");
-                devPam2.Text = string.Format("B {0}", Convert.ToString(Buffer[2]) + "%");
+                devPwm2.Text = string.Format("R {0}%", Buffer[0]);
+                devRpm2.Text = string.Format("G {0}%", Buffer[1]);
+                devPam2.Text = string.Format("B {0}%", Buffer[2]);
                 devPwmi[2] = Buffer[0];
                 devRpmi[2] = Buffer[1];
                 devPami[2] = Buffer[2];
@@ -767,20 +767,20 @@ namespace WS10MS02A
                 devPwmi[2] = Buffer[0];
                 if (devPwmi[2] < 128) // 0 ~ 127
                 {
-                    devPwm2.Text = string.Format("F {0}", Convert.ToString(devPwmi[2]) + "%");
+                    devPwm2.Text = string.Format("F {0}%", devPwmi[2]);
                 }
                 else                  //128 ~ 255
                 {
-                    devPwm2.Text = string.Format("R {0}", Convert.ToString(devPwmi[2] - 128) + "%");
+                    devPwm2.Text = string.Format("R {0}%", devPwmi[2] - 128);
                 }
 
                 if ((Type[2] == 1) || (Type[2] == 4))  // MDLW800
                 {
                     devRpmi[2] = (Buffer[1] << 8) + Buffer[2];
-                    devRpm2.Text = string.Format("{0}", Convert.ToString(devRpmi[2]) + " RPM");
+                    devRpm2.Text = string.Format("{0} RPM", devRpmi[2]);
                 }
                 devPami[2] = (Buffer[3] << 8) + Buffer[4];
-                devPam2.Text = string.Format("{0}", Convert.ToString(devPami[2]) + " mA");
+                devPam2.Text = string.Format("{0} mA", devPami[2]);
             }
             devBusy[2] = false;
         }
@@ -806,9 +806,9 @@ namespace WS10MS02A
         {
             if (Type[3] == 2)    // RGBIDLE
             {
-                devPwm3.Text = string.Format("R {0}", Convert.ToString(Buffer[0]) + "%");
-                devRpm3.Text = string.Format("G {0}", Convert.ToString(Buffer[1]) + "%");
-                devPam3.Text = string.Format("B {0}", Convert.ToString(Buffer[2]) + "%");
+                devPwm3.Text = string.Format("R {0}%", Buffer[0]);
+                devRpm3.Text = string.Format("G {0}%", Buffer[1]);
+                devPam3.Text = string.Format("B {0}%", Buffer[2]);
                 devPwmi[3] = Buffer[0];
                 devRpmi[3] = Buffer[1];
                 devPami[3] = Buffer[2];
@@ -818,20 +818,20 @@ namespace WS10MS02A
                 devPwmi[3] = Buffer[0];
                 if (devPwmi[3] < 128) // 0 ~ 127
                 {
-                    devPwm3.Text = string.Format("F {0}", Convert.ToString(devPwmi[3]) + "%");
+                    devPwm3.Text = string.Format("F {0}%", devPwmi[3]);
                 }
                 else                  //128 ~ 255
                 {
-                    devPwm3.Text = string.Format("R {0}", Convert.ToString(devPwmi[3] - 128) + "%");
+                    devPwm3.Text = string.Format("R {0}%", devPwmi[3] - 128);
                 }
 
                 if ((Type[3] == 1) || (Type[3] == 4))  // MDLW800
                 {
                     devRpmi[3] = (Buffer[1] << 8) + Buffer[2];
-                    devRpm3.Text = string.Format("{0}", Convert.ToString(devRpmi[3]) + " RPM");
+                    devRpm3.Text = string.Format("{0} RPM", devRpmi[3]);
                 }
                 devPami[3] = (Buffer[3] << 8) + Buffer[4];
-                devPam3.Text = string.Format("{0}", Convert.ToString(devPami[3]) + " mA");
+                devPam3.Text = string.Format("{0} mA", devPami[3]);
             }
             devBusy[3] = false;
         }
@@ -857,9 +857,9 @@ namespace WS10MS02A
         {
             if (Type[4] == 2)    // RGBIDLE
             {
-                devPwm4.Text = string.Format("R {0}", Convert.ToString(Buffer[0]) + "%");
-                devRpm4.Text = string.Format("G {0}", Convert.ToString(Buffer[1]) + "%");
-                devPam4.Text = string.Format("B {0}", Convert.ToString(Buffer[2]) + "%");
+                devPwm4.Text = string.Format("R {0}%", Buffer[0]);
+                devRpm4.Text = string.Format("G {0}%", Buffer[1]);
+                devPam4.Text = string.Format("B {0}%", Buffer[2]);
                 devPwmi[4] = Buffer[0];
                 devRpmi[4] = Buffer[1];
                 devPami[4] = Buffer[2];
@@ -869,20 +869,20 @@ namespace WS10MS02A
                 devPwmi[4] = Buffer[0];
                 if (devPwmi[4] < 128) // 0 ~ 127
                 {
-                    devPwm4.Text = string.Format("F {0}", Convert.ToString(devPwmi[4]) + "%");
+                    devPwm4.Text = string.Format("F {0}%", devPwmi[4]);
                 }
                 else                  //128 ~ 255
                 {
-                    devPwm4.Text = string.Format("R {0}", Convert.ToString(devPwmi[4] - 128) + "%");
+                    devPwm4.Text = string.Format("R {0}%", devPwmi[4] - 128);
                 }
 
                 if ((Type[4] == 1) || (Type[4] == 4))  // MDLW800
                 {
                     devRpmi[4] = (Buffer[1] << 8) + Buffer[2];
-                    devRpm4.Text = string.Format("{0}", Convert.ToString(devRpmi[4]) + " RPM");
+                    devRpm4.Text = string.Format("{0} RPM", devRpmi[4]);
                 }
                 devPami[4] = (Buffer[3] << 8) + Buffer[4];
-                devPam4.Text = string.Format("{0}", Convert.ToString(devPami[4]) + " mA");
+                devPam4.Text = string.Format("{0} mA", devPami[4]);
             }
             devBusy[4] = false;
         }
@@ -908,9 +908,9 @@ namespace WS10MS02A
         {
             if (Type[5] == 2)    // RGBIDLE
             {
-                devPwm5.Text = string.Format("R {0}", Convert.ToString(Buffer[0]) + "%");
-                devRpm5.Text = string.Format("G {0}", Convert.ToString(Buffer[1]) + "%");
-                devPam5.Text = string.Format("B {0}", Convert.ToString(Buffer[2]) + "%");
+                devPwm5.Text = string.Format("R {0}%", Buffer[0]);
+                devRpm5.Text = string.Format("G {0}%", Buffer[1]);
+                devPam5.Text = string.Format("B {0}%", Buffer[2]);
                 devPwmi[5] = Buffer[0];
                 devRpmi[5] = Buffer[1];
                 devPami[5] = Buffer[2];
@@ -920,20 +920,20 @@ namespace WS10MS02A
                 devPwmi[5] = Buffer[0];
                 if (devPwmi[5] < 128) // 0 ~ 127
                 {
-                    devPwm5.Text = string.Format("F {0}", Convert.ToString(devPwmi[5]) + "%");
+                    devPwm5.Text = string.Format("F {0}%", devPwmi[5]);
                 }
                 else                  //128 ~ 255
                 {
-                    devPwm5.Text = string.Format("R {0}", Convert.ToString(devPwmi[5] - 128) + "%");
+                    devPwm5.Text = string.Format("R {0}%", devPwmi[5] - 128);
                 }
 
                 if ((Type[5] == 1) || (Type[5] == 4))  // MDLW800
                 {
                     devRpmi[5] = (Buffer[1] << 8) + Buffer[2];
-                    devRpm5.Text = string.Format("{0}", Convert.ToString(devRpmi[5]) + " RPM");
+                    devRpm5.Text = string.Format("{0} RPM", devRpmi[5]);
                 }
                 devPami[5] = (Buffer[3] << 8) + Buffer[4];
-                devPam5.Text = string.Format("{0}", Convert.ToString(devPami[5]) + " mA");
+                devPam5.Text = string.Format("{0} mA", devPami[5]);
             }
             devBusy[5] = false;
         }
@@ -959,9 +959,9 @@ namespace WS10MS02A
         {
             if (Type[6] == 2)    // RGBIDLE
             {
-                devPwm6.Text = string.Format("R {0}", Convert.ToString(Buffer[0]) + "%");
-                devRpm6.Text = string.Format("G {0}", Convert.ToString(Buffer[1]) + "%");
-                devPam6.Text = string.Format("B {0}", Convert.ToString(Buffer[2]) + "%");
+                devPwm6.Text = string.Format("R {0}%", Buffer[0]);
+                devRpm6.Text = string.Format("G {0}%", Buffer[1]);
+                devPam6.Text = string.Format("B {0}%", Buffer[2]);
                 devPwmi[6] = Buffer[0];
                 devRpmi[6] = Buffer[1];
                 devPami[6] = Buffer[2];
@@ -971,20 +971,20 @@ namespace WS10MS02A
                 devPwmi[6] = Buffer[0];
                 if (devPwmi[6] < 128) // 0 ~ 127
                 {
-                    devPwm6.Text = string.Format("F {0}", Convert.ToString(devPwmi[6]) + "%");
+                    devPwm6.Text = string.Format("F {0}%", devPwmi[6]);
                 }
                 else                  //128 ~ 255
                 {
-                    devPwm6.Text = string.Format("R {0}", Convert.ToString(devPwmi[6] - 128) + "%");
+                    devPwm6.Text = string.Format("R {0}%", devPwmi[6] - 128);
                 }
 
                 if ((Type[6] == 1) || (Type[6] == 4))  // MDLW800
                 {
                     devRpmi[6] = (Buffer[1] << 8) + Buffer[2];
-                    devRpm6.Text = string.Format("{0}", Convert.ToString(devRpmi[6]) + " RPM");
+                    devRpm6.Text = string.Format("{0} RPM", devRpmi[6]);
                 }
                 devPami[6] = (Buffer[3] << 8) + Buffer[4];
-                devPam6.Text = string.Format("{0}", Convert.ToString(devPami[6]) + " mA");
+                devPam6.Text = string.Format("{0} mA", devPami[6]);
             }
             devBusy[6] = false;
         }
@@ -1010,9 +1010,9 @@ namespace WS10MS02A
         {
             if (Type[7] == 2)    // RGBIDLE
             {
-                devPwm7.Text = string.Format("R {0}", Convert.ToString(Buffer[0]) + "%");
-                devRpm7.Text = string.Format("G {0}", Convert.ToString(Buffer[1]) + "%");
-                devPam7.Text = string.Format("B {0}", Convert.ToString(Buffer[2]) + "%");
+                devPwm7.Text = string.Format("R {0}%", Buffer[0]);
+                devRpm7.Text = string.Format("G {0}%", Buffer[1]);
+                devPam7.Text = string.Format("B {0}%", Buffer[2]);
                 devPwmi[7] = Buffer[0];
                 devRpmi[7] = Buffer[1];
                 devPami[7] = Buffer[2];
@@ -1022,20 +1022,20 @@ namespace WS10MS02A
                 devPwmi[7] = Buffer[0];
                 if (devPwmi[7] < 128) // 0 ~ 127
                 {
-                    devPwm7.Text = string.Format("F {0}", Convert.ToString(devPwmi[7]) + "%");
+                    devPwm7.Text = string.Format("F {0}%", devPwmi[7]);
                 }
                 else                  //128 ~ 255
                 {
-                    devPwm7.Text = string.Format("R {0}", Convert.ToString(devPwmi[7] - 128) + "%");
+                    devPwm7.Text = string.Format("R {0}%", devPwmi[7] - 128);
                 }
 
                 if ((Type[7] == 1) || (Type[7] == 4))  // MDLW800
                 {
                     devRpmi[7] = (Buffer[1] << 8) + Buffer[2];
-                    devRpm7.Text = string.Format("{0}", Convert.ToString(devRpmi[7]) + " RPM");
+                    devRpm7.Text = string.Format("{0} RPM", devRpmi[7]);
                 }
                 devPami[7] = (Buffer[3] << 8) + Buffer[4];
-                devPam7.Text = string.Format("{0}", Convert.ToString(devPami[7]) + " mA");
+                devPam7.Text = string.Format("{0} mA", devPami[7]);
             }
             devBusy[7] = false;
         }
@@ -1061,9 +1061,9 @@ namespace WS10MS02A
         {
             if (Type[8] == 2)    // RGBIDLE
             {
-                devPwm8.Text = string.Format("R {0}", Convert.ToString(Buffer[0]) + "%");
-                devRpm8.Text = string.Format("G {0}", Convert.ToString(Buffer[1]) + "%");
-                devPam8.Text = string.Format("B {0}", Convert.ToString(Buffer[2]) + "%");
+                devPwm8.Text = string.Format("R {0}%", Buffer[0]);
+                devRpm8.Text = string.Format("G {0}%", Buffer[1]);
+                devPam8.Text = string.Format("B {0}%", Buffer[2]);
                 devPwmi[8] = Buffer[0];
                 devRpmi[8] = Buffer[1];
                 devPami[8] = Buffer[2];
@@ -1073,20 +1073,20 @@ namespace WS10MS02A
                 devPwmi[8] = Buffer[0];
                 if (devPwmi[8] < 128) // 0 ~ 127
                 {
-                    devPwm8.Text = string.Format("F {0}", Convert.ToString(devPwmi[8]) + "%");
+                    devPwm8.Text = string.Format("F {0}%", devPwmi[8]);
                 }
                 else                  //128 ~ 255
                 {
-                    devPwm8.Text = string.Format("R {0}", Convert.ToString(devPwmi[8] - 128) + "%");
+                    devPwm8.Text = string.Format("R {0}%", devPwmi[8] - 128);
                 }
 
                 if ((Type[8] == 1) || (Type[8] == 4))  // MDLW800
                 {
                     devRpmi[8] = (Buffer[1] << 8) + Buffer[2];
-                    devRpm8.Text = string.Format("{0}", Convert.ToString(devRpmi[8]) + " RPM");
+                    devRpm8.Text = string.Format("{0} RPM", devRpmi[8]);
                 }
                 devPami[8] = (Buffer[3] << 8) + Buffer[4];
-                devPam8.Text = string.Format("{0}", Convert.ToString(devPami[8]) + " mA");
+                devPam8.Text = string.Format("{0} mA", devPami[8]);
             }
             devBusy[8] = false;
         }
@@ -1112,9 +1112,9 @@ namespace WS10MS02A
         {
             if (Type[9] == 2)    // RGBIDLE
             {
-                devPwm9.Text = string.Format("R {0}", Convert.ToString(Buffer[0]) + "%");
-                devRpm9.Text = string.Format("G {0}", Convert.ToString(Buffer[1]) + "%");
-                devPam9.Text = string.Format("B {0}", Convert.ToString(Buffer[2]) + "%");
+                devPwm9.Text = string.Format("R {0}%", Buffer[0]);
+                devRpm9.Text = string.Format("G {0}%", Buffer[1]);
+                devPam9.Text = string.Format("B {0}%", Buffer[2]);
                 devPwmi[9] = Buffer[0];
                 devRpmi[9] = Buffer[1];
                 devPami[9] = Buffer[2];
@@ -1124,20 +1124,20 @@ namespace WS10MS02A
                 devPwmi[9] = Buffer[0];
                 if (devPwmi[9] < 128) // 0 ~ 127
                 {
-                    devPwm9.Text = string.Format("F {0}", Convert.ToString(devPwmi[9]) + "%");
+                    devPwm9.Text = string.Format("F {0}%", devPwmi[9]);
                 }
                 else                  //128 ~ 255
                 {
-                    devPwm9.Text = string.Format("R {0}", Convert.ToString(devPwmi[9] - 128) + "%");
+                    devPwm9.Text = string.Format("R {0}%", devPwmi[9] - 128);
                 }
 
                 if ((Type[9] == 1) || (Type[9] == 4))  // MDLW800
                 {
                     devRpmi[9] = (Buffer[1] << 8) + Buffer[2];
-                    devRpm9.Text = string.Format("{0}", Convert.ToString(devRpmi[9]) + " RPM");
+                    devRpm9.Text = string.Format("{0} RPM", devRpmi[9]);
                 }
                 devPami[9] = (Buffer[3] << 8) + Buffer[4];
-                devPam9.Text = string.Format("{0}", Convert.ToString(devPami[9]) + " mA");
+                devPam9.Text = string.Format("{0} mA", devPami[9]);
             }
             devBusy[9] = false;
         }
