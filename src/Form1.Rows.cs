@@ -110,13 +110,13 @@ namespace WS10MS02A
             device_Set(5, Convert.ToByte(numPwm5.Value));
         }
 
-        //etc button
+        //increase button
         private void buttInc5_Click(object sender, EventArgs e)
         {
             device_Inc(5, Convert.ToByte(numInc5.Value));
         }
 
-        //etc button
+        //decrease button
         private void buttDec5_Click(object sender, EventArgs e)
         {
             device_Dec(5, Convert.ToByte(numDec5.Value));
@@ -234,13 +234,13 @@ namespace WS10MS02A
             device_Set(6, Convert.ToByte(numPwm6.Value));
         }
 
-        //etc button
+        //increase button
         private void buttInc6_Click(object sender, EventArgs e)
         {
             device_Inc(6, Convert.ToByte(numInc6.Value));
         }
 
-        //etc button
+        //decrease button
         private void buttDec6_Click(object sender, EventArgs e)
         {
             device_Dec(6, Convert.ToByte(numDec6.Value));
@@ -358,13 +358,13 @@ namespace WS10MS02A
             device_Set(7, Convert.ToByte(numPwm7.Value));
         }
 
-        //etc button
+        //increase button
         private void buttInc7_Click(object sender, EventArgs e)
         {
             device_Inc(7, Convert.ToByte(numInc7.Value));
         }
 
-        //etc button
+        //decrease button
         private void buttDec7_Click(object sender, EventArgs e)
         {
             device_Dec(7, Convert.ToByte(numDec7.Value));
@@ -482,13 +482,13 @@ namespace WS10MS02A
             device_Set(8, Convert.ToByte(numPwm8.Value));
         }
 
-        //etc button
+        //increase button
         private void buttInc8_Click(object sender, EventArgs e)
         {
             device_Inc(8, Convert.ToByte(numInc8.Value));
         }
 
-        //etc button
+        //decrease button
         private void buttDec8_Click(object sender, EventArgs e)
         {
             device_Dec(8, Convert.ToByte(numDec8.Value));
@@ -606,13 +606,13 @@ namespace WS10MS02A
             device_Set(9, Convert.ToByte(numPwm9.Value));
         }
 
-        //etc button
+        //increase button
         private void buttInc9_Click(object sender, EventArgs e)
         {
             device_Inc(9, Convert.ToByte(numInc9.Value));
         }
 
-        //etc button
+        //decrease button
         private void buttDec9_Click(object sender, EventArgs e)
         {
             device_Dec(9, Convert.ToByte(numDec9.Value));
